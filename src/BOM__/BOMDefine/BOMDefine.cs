@@ -120,8 +120,7 @@ namespace Garravik.MES.Forms
                 return null;
             }
 
-            int index = this.dgvData.SelectedRows[0].Index;
-            return this._dt.Rows[index];
+            return ((DataRowView)this.dgvData.SelectedRows[0].DataBoundItem).Row;
         }
 
         private void bnModify_Click(object sender, EventArgs e)
