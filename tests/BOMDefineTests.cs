@@ -25,7 +25,6 @@ namespace Garravik.MES.Forms.Tests
         #region Fields
 
         private readonly List<string> _shown = new List<string>();
-        private Queue<Action<Form>> _answers;
         private string _dbFile;
         private BOMDefine _form;
         private RemotingProxy _proxy;
@@ -281,19 +280,19 @@ namespace Garravik.MES.Forms.Tests
         /// </summary>
         private void Click(string button, params Action<Form>[] answers)
         {
-            this._answers = new Queue<Action<Form>>(answers);
+            Queue<Action<Form>> queue = new Queue<Action<Form>>(answers);
             List<Form> handled = new List<Form>();
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
                 {
                     foreach (Form f in new ArrayList(Application.OpenForms))
                     {
-                        if (f != this._form && f.Visible && !handled.Contains(f) && this._answers.Count > 0)
+                        if (f != this._form && f.Visible && !handled.Contains(f) && queue.Count > 0)
                         {
                             handled.Add(f);
                             FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                             this._shown.Add(text == null ? f.Name : (string)text.GetValue(f));
-                            Action<Form> answer = this._answers.Dequeue();
+                            Action<Form> answer = queue.Dequeue();
                             f.BeginInvoke(new MethodInvoker(() => answer(f)));
                         }
                     }
@@ -301,7 +300,7 @@ namespace Garravik.MES.Forms.Tests
             timer.Start();
             this.Control<ToolStripButton>(button).PerformClick();
             timer.Dispose();
-            Assert.AreEqual(0, this._answers.Count, "dialogs left unanswered");
+            Assert.AreEqual(0, queue.Count, "dialogs left unanswered");
         }
 
         private void Select(int index)
