@@ -174,6 +174,8 @@ namespace Garravik.MES.Forms.Tests
             Assert.IsFalse(this.Control<ToolStripButton>("bnAddNew").Visible);
             Assert.IsTrue(this.Control<ToolStripButton>("bnModify").Visible);
             Assert.IsTrue(this.Control<ToolStripButton>("bnDelete").Visible);
+            Assert.IsFalse(this.Control<ToolStripButton>("bnAddBOM").Visible);
+            Assert.IsTrue(this.Control<ToolStripButton>("bnDeleteBOM").Visible);
 
             this._form.Dispose();
             this._form = this.Open("6");
@@ -182,6 +184,14 @@ namespace Garravik.MES.Forms.Tests
             Assert.IsTrue(this.Control<ToolStripButton>("bnAddNew").Visible);
             Assert.IsFalse(this.Control<ToolStripButton>("bnModify").Visible);
             Assert.IsFalse(this.Control<ToolStripButton>("bnDelete").Visible);
+            Assert.IsTrue(this.Control<ToolStripButton>("bnAddBOM").Visible);
+            Assert.IsFalse(this.Control<ToolStripButton>("bnDeleteBOM").Visible);
+
+            this._form.Dispose();
+            this._form = this.Open("23");
+            DataGridView grid = this.Control<DataGridView>("dgvData");
+            this.Run(() => typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, 0) }), Cancel);
+            CollectionAssert.IsEmpty(this._shown);
         }
 
         [Test]
@@ -280,6 +290,14 @@ namespace Garravik.MES.Forms.Tests
         /// </summary>
         private void Click(string button, params Action<Form>[] answers)
         {
+            Assert.AreEqual(0, this.Run(this.Control<ToolStripButton>(button).PerformClick, answers), "dialogs left unanswered");
+        }
+
+        /// <summary>
+        /// Runs an action, answering each modal dialog it opens with the next answer; returns how many answers are left.
+        /// </summary>
+        private int Run(Action action, params Action<Form>[] answers)
+        {
             Queue<Action<Form>> queue = new Queue<Action<Form>>(answers);
             List<Form> handled = new List<Form>();
             Timer timer = new Timer { Interval = 50 };
@@ -298,9 +316,9 @@ namespace Garravik.MES.Forms.Tests
                     }
                 };
             timer.Start();
-            this.Control<ToolStripButton>(button).PerformClick();
+            action();
             timer.Dispose();
-            Assert.AreEqual(0, queue.Count, "dialogs left unanswered");
+            return queue.Count;
         }
 
         private void Select(int index)

@@ -259,18 +259,21 @@ namespace Garravik.MES.Forms
             {
                 bnAddNew.Visible = false;
                 tsmAdd.Visible = false;
+                bnAddBOM.Visible = false;
             }
 
             if (!bmodify)
             {
                 bnModify.Visible = false;
                 tsmModify.Visible = false;
+                dgvData.CellDoubleClick -= dgvData_CellDoubleClick;
             }
 
             if (!bdelete)
             {
                 bnDelete.Visible = false;
                 tsmDelete.Visible = false;
+                bnDeleteBOM.Visible = false;
             }
             ExtInitAuthSeq(seq);
         }
