@@ -263,7 +263,7 @@ namespace Garravik.MES.Forms.Tests
                     Field<TextBox>(f, "txtItemPartNo").Text = itemPartNo;
                     Field<TextBox>(f, "txtItemCount").Text = count;
                     Field<TextBox>(f, "txtLocation").Text = "LOC";
-                    Field<CheckBox>(f, "chkVitualPart").Checked = phantom;
+                    Field<CheckBox>(f, "chkVirtualPart").Checked = phantom;
                     Field<Button>(f, "btnOK").PerformClick();
                 };
         }

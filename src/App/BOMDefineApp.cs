@@ -94,7 +94,7 @@ namespace Com.Garravik.MES.App
                 this.RowParams(dr, "bom_id"));
         }
 
-        public void DeleteBOMDetial(DataRow dr)
+        public void DeleteBOMDetail(DataRow dr)
         {
             this._remotingProxy.ExecuteNonQuery(
                 "delete from bom_detail where bom_detail_id = @bom_detail_id", this.RowParams(dr, "bom_detail_id"));

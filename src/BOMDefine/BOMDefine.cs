@@ -73,7 +73,7 @@ namespace Garravik.MES.Forms
                 this.bnChangeStatus.Enabled = false;
             }
 
-            this.RefrenshData();
+            this.RefreshData();
         }
 
         private void bnAddNew_Click(object sender, EventArgs e)
@@ -99,17 +99,17 @@ namespace Garravik.MES.Forms
                      break;
                 }
             }
-            RefrenshData();
+            RefreshData();
         }
 
-        private void RefrenshData()
+        private void RefreshData()
         {
             if (string.IsNullOrEmpty(this.cbPartNo.Text)) return;
             this.bs_master.DataSource = this._dt = this._app.GetAll(this.cbPartNo.Text, this.cbBOMType.Text, this._recordStatus);
             this.dgvData.AutoGenerateColumns = false;
             this.dgvData.DataSource = this.bs_master;
             this.bnTool.BindingSource = this.bs_master;
-            this.ExtRefrenshData();
+            this.ExtRefreshData();
         }
 
         private DataRow GetSelectRow()
@@ -138,7 +138,7 @@ namespace Garravik.MES.Forms
             if (drModify == null) return;
             FrmDetail dialog = new FrmDetail(drModify,_app);            
             dialog.ShowDialog();
-            RefrenshData();
+            RefreshData();
         }
 
         private void bnChangeStatus_Click(object sender, EventArgs e)
@@ -151,7 +151,7 @@ namespace Garravik.MES.Forms
 
             bool enable = this._recordStatus == RemotingProxy.RecordStatus.Enable ? false : true;
             this._app.ChangeStatus(enable, dr);
-            this.RefrenshData();
+            this.RefreshData();
         }
 
         private void bnDelete_Click(object sender, EventArgs e)
@@ -165,7 +165,7 @@ namespace Garravik.MES.Forms
             if (MessageBox.Show("确定要删除这笔数据吗 ?", "Sure", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 int _currRowIndex = this.dgvData.SelectedRows[0].Index;
-                this._app.DeleteBOMDetial(dr);
+                this._app.DeleteBOMDetail(dr);
                 if (cbBOMType.Text == "物料")
                 {
                     _app.BuildBOMMatch(Convert.ToInt32(dr["bom_id"].ToString()));
@@ -176,7 +176,7 @@ namespace Garravik.MES.Forms
                 }
             }
 
-            this.RefrenshData();
+            this.RefreshData();
         }
 
         private void bnDeleteBOM_Click(object sender, EventArgs e)
@@ -194,7 +194,7 @@ namespace Garravik.MES.Forms
                 this._app.Delete(dr);
             }
 
-            this.RefrenshData();
+            this.RefreshData();
         }
 
         private void bnAddBOM_Click(object sender, EventArgs e)
@@ -239,9 +239,9 @@ namespace Garravik.MES.Forms
         private void InitAuthSeq(string authSeq)
         {
             ushort seq = Convert.ToUInt16(authSeq);
-            bool bquery, bchnageSta, badd, bmodify, bdelete;
+            bool bquery, bchangeSta, badd, bmodify, bdelete;
             bquery = GetBit(seq, 0);
-            bchnageSta = GetBit(seq, 1);
+            bchangeSta = GetBit(seq, 1);
             badd = GetBit(seq, 2);
             bmodify = GetBit(seq, 3);
             bdelete = GetBit(seq, 4);
@@ -250,7 +250,7 @@ namespace Garravik.MES.Forms
                 dgvData.Visible = false;
             }
 
-            if (!bchnageSta)
+            if (!bchangeSta)
             {
                 bnChangeStatus.Visible = false;
             }
@@ -308,14 +308,14 @@ namespace Garravik.MES.Forms
         public BOMDefine()
         {
             InitializeComponent();
-            this.cbPartNo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtPartNo_KeyDown);
+            this.cbPartNo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cbPartNo_KeyDown);
             cbPartNo.SelectedIndexChanged += new EventHandler(cbPartNo_SelectedIndexChanged);
             cbBOMType.SelectedIndexChanged += new EventHandler(cbBOMType_SelectedIndexChanged);
         }
 
         void cbPartNo_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.txtPartNo_KeyDown(sender, new KeyEventArgs(Keys.Enter));
+            this.cbPartNo_KeyDown(sender, new KeyEventArgs(Keys.Enter));
         }
 
         private void InitContent()
@@ -327,20 +327,20 @@ namespace Garravik.MES.Forms
         void cbBOMType_SelectedIndexChanged(object sender, EventArgs e)
         {
             this.cbPartNo.DataSource = this._app.GetBOMList(this.cbBOMType.Text);
-            this.txtPartNo_KeyDown(sender, new KeyEventArgs(Keys.Enter));
+            this.cbPartNo_KeyDown(sender, new KeyEventArgs(Keys.Enter));
         }
 
-        private void txtPartNo_KeyDown(object sender, KeyEventArgs e)
+        private void cbPartNo_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {
-                this.RefrenshData();                
+                this.RefreshData();                
             }
         }
         #region 备用
         private void ExtInitAuthSeq(UInt16 seq)
         { }
-        private void ExtRefrenshData() { }
+        private void ExtRefreshData() { }
         #endregion
 
         #region Fields

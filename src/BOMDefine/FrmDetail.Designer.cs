@@ -40,7 +40,7 @@ namespace Garravik.MES.Forms
             this.txtProcessName = new System.Windows.Forms.TextBox();
             this.lblLocation = new System.Windows.Forms.Label();
             this.txtLocation = new System.Windows.Forms.TextBox();
-            this.chkVitualPart = new System.Windows.Forms.CheckBox();
+            this.chkVirtualPart = new System.Windows.Forms.CheckBox();
             this.btnOK = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -137,13 +137,13 @@ namespace Garravik.MES.Forms
             this.txtLocation.Size = new System.Drawing.Size(200, 21);
             this.txtLocation.TabIndex = 5;
             // 
-            // chkVitualPart
+            // chkVirtualPart
             // 
-            this.chkVitualPart.Location = new System.Drawing.Point(98, 195);
-            this.chkVitualPart.Name = "chkVitualPart";
-            this.chkVitualPart.Size = new System.Drawing.Size(200, 21);
-            this.chkVitualPart.TabIndex = 6;
-            this.chkVitualPart.Text = "虚阶";
+            this.chkVirtualPart.Location = new System.Drawing.Point(98, 195);
+            this.chkVirtualPart.Name = "chkVirtualPart";
+            this.chkVirtualPart.Size = new System.Drawing.Size(200, 21);
+            this.chkVirtualPart.TabIndex = 6;
+            this.chkVirtualPart.Text = "虚阶";
             // 
             // btnOK
             // 
@@ -181,7 +181,7 @@ namespace Garravik.MES.Forms
             this.Controls.Add(this.txtProcessName);
             this.Controls.Add(this.lblLocation);
             this.Controls.Add(this.txtLocation);
-            this.Controls.Add(this.chkVitualPart);
+            this.Controls.Add(this.chkVirtualPart);
             this.Controls.Add(this.btnOK);
             this.Controls.Add(this.btnCancel);
             this.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -210,7 +210,7 @@ namespace Garravik.MES.Forms
         private System.Windows.Forms.TextBox txtProcessName;
         private System.Windows.Forms.Label lblLocation;
         private System.Windows.Forms.TextBox txtLocation;
-        private System.Windows.Forms.CheckBox chkVitualPart;
+        private System.Windows.Forms.CheckBox chkVirtualPart;
         private System.Windows.Forms.Button btnOK;
         private System.Windows.Forms.Button btnCancel;
     }

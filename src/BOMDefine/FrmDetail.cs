@@ -41,7 +41,7 @@ namespace Garravik.MES.Forms
             this.txtItemGroup.Text = dr["item_group"].ToString();
             this.txtProcessName.Text = dr["process_name"].ToString();
             this.txtLocation.Text = dr["location"].ToString();
-            this.chkVitualPart.Checked = dr["vitual_part"].ToString() == "Y";
+            this.chkVirtualPart.Checked = dr["vitual_part"].ToString() == "Y";
         }
 
         private FrmDetail(BOMDefineApp app)
@@ -81,7 +81,7 @@ namespace Garravik.MES.Forms
             htTable.Add("item_group", this.txtItemGroup.Text);
             htTable.Add("process_name", this.txtProcessName.Text);
             htTable.Add("location", this.txtLocation.Text);
-            htTable.Add("vitual_part", this.chkVitualPart.Checked ? "Y" : "N");
+            htTable.Add("vitual_part", this.chkVirtualPart.Checked ? "Y" : "N");
             bool saved;
             if (this._isNew)
             {
