@@ -105,7 +105,7 @@ namespace Garravik.MES.Forms
         private void RefreshData()
         {
             if (string.IsNullOrEmpty(this.cbPartNo.Text)) return;
-            this.bs_master.DataSource = this._dt = this._app.GetAll(this.cbPartNo.Text, this.cbBOMType.Text, this._recordStatus);
+            this.bs_master.DataSource = this._app.GetAll(this.cbPartNo.Text, this.cbBOMType.Text, this._recordStatus);
             this.dgvData.AutoGenerateColumns = false;
             this.dgvData.DataSource = this.bs_master;
             this.bnTool.BindingSource = this.bs_master;
@@ -164,7 +164,6 @@ namespace Garravik.MES.Forms
 
             if (MessageBox.Show("确定要删除这笔数据吗 ?", "Sure", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                int _currRowIndex = this.dgvData.SelectedRows[0].Index;
                 this._app.DeleteBOMDetail(dr);
                 if (cbBOMType.Text == "物料")
                 {
@@ -190,7 +189,6 @@ namespace Garravik.MES.Forms
             if (MessageBox.Show("确定要删除这笔数据吗 ?", "Sure", MessageBoxButtons.YesNo, MessageBoxIcon.Question) ==
                 DialogResult.Yes)
             {
-                int _currRowIndex = this.dgvData.SelectedRows[0].Index;
                 this._app.Delete(dr);
             }
 
@@ -231,9 +229,7 @@ namespace Garravik.MES.Forms
 
         public Boolean GetBit(ushort Target, ushort Position)
         {
-            byte tmpByte = (byte)((Target >> Position) & 1);
-            if (tmpByte == 1) return true;
-            else return false;
+            return ((Target >> Position) & 1) == 1;
         }
 
         private void InitAuthSeq(string authSeq)
@@ -347,7 +343,6 @@ namespace Garravik.MES.Forms
 
         private BOMDefineApp _app;
         private string _authSeq;
-        private DataTable _dt;
         private string _parameters;
         private RemotingProxy _remotingProxy;
         private int _userID;
